@@ -1,0 +1,43 @@
+using System.Linq;
+using Xunit;
+
+namespace Backend.Tests
+{
+    public class EntityFrameworkTests
+    {
+        [Fact]
+        public void UnicodeParmsFindsTheCodeAsLiteralThenAsParameter()
+        {
+            var (_, requests) = StandIn.Run("010_UnicodeParms");
+
+            Assert.Equal(2, requests.Length);
+            Assert.Contains("WHERE N'áp£' = [Extent1].[ca_code]", requests[0]);
+            Assert.Contains("WHERE [Extent1].[ca_code] = @p__linq__0\n    @p__linq__0 nvarchar(4000) = 'áp£'", requests[1]);
+            foreach (string r in requests) Assert.Contains("-> 1 rows (ca_code nvarchar(10), ca_name nvarchar(50))\n       'áp£', ", r);
+        }
+
+        [Fact]
+        public void UnicodeProbsSendsEachPredicateAndGetsTheRowsItSelects()
+        {
+            var (_, requests) = StandIn.Run("008_UnicodeProbs");
+
+            var expected = new[]
+            {
+                ("WHERE N'Ann' = [Extent1].[au_fname]", new[] { "101", "102" }),
+                ("WHERE N'Ann' <> [Extent1].[au_fname]", new[] { "103", "104", "105", "106", "107" }),
+                ("WHERE (N'Ann' = [Extent1].[au_fname]) AND (N'Dull' = [Extent1].[au_lname])", new[] { "101" }),
+                ("WHERE [Extent1].[au_fname] = N'Ann' OR [Extent1].[au_lname] = N'Dull'", new[] { "101", "102", "103" }),
+                ("WHERE [Extent1].[au_lname] IN (N'Smith',N'Johnson')", new[] { "104", "105", "106" }),
+                ("WHERE 'Ann' <> [Extent1].[au_fname]", new[] { "103", "104", "105", "106", "107" }),
+                ("WHERE [Extent1].[au_lname] IN (N'Smith',N'Johnson')", new[] { "104", "105", "106" }),
+            };
+            Assert.Equal(expected.Length, requests.Length);
+            for (int i = 0; i < expected.Length; i++)
+            {
+                Assert.Contains(expected[i].Item1, requests[i]);
+                string[] ids = requests[i].Split('\n').Where(l => l.StartsWith("       '")).Select(l => l.Substring(8, 3)).ToArray();
+                Assert.Equal(expected[i].Item2, ids);
+            }
+        }
+    }
+}
