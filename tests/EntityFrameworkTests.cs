@@ -6,6 +6,29 @@ namespace Backend.Tests
     public class EntityFrameworkTests
     {
         [Fact]
+        public void EdmPerfRunsItsQueriesAndGetsTheRowsEachSelects()
+        {
+            var (_, requests) = StandIn.Run("001_EDMPerf");
+
+            var expected = new[]
+            {
+                new[] { "'Carrot Cake'", "'Chai'" },
+                new[] { "1, 1, 'Chai', 'Beverages'", "2, 2, 'Carnarvon Tigers', 'Condiments'", "3, 3, 'Aniseed Syrup', 'Confections'", "4, 4, 'Chef Anton''s Gumbo Mix', 'Produce'" },
+                new[] { "1, 1", "1, 2", "1, 2", "1, 2", "1, 3", "1, 3", "1, 1" },
+                new[] { "1, 'Chai', 1", "2, 'Carnarvon Tigers', 2", "3, 'Aniseed Syrup', 2", "4, 'Chef Anton''s Gumbo Mix', 2", "5, 'Carrot Cake', 3" },
+                new[] { "1, 1", "2, 2", "3, 3" },
+                new[] { "1, 2", "2, 3", "3, 2", "4, 0" },
+                new[] { "2, 'Carnarvon Tigers', 2", "5, 'Carrot Cake', 3" },
+                new[] { "2, 'Carnarvon Tigers', 2", "5, 'Carrot Cake', 3" },
+                new[] { "2, NULL", "4, NULL" },
+                new string[0],
+            };
+            Assert.Equal(expected.Length, requests.Length);
+            for (int i = 0; i < expected.Length; i++)
+                Assert.Equal(expected[i], requests[i].Split('\n').Where(l => l.StartsWith("       ")).Select(l => l.Trim()).ToArray());
+        }
+
+        [Fact]
         public void UnicodeParmsFindsTheCodeAsLiteralThenAsParameter()
         {
             var (_, requests) = StandIn.Run("010_UnicodeParms");

@@ -4,6 +4,19 @@ using System.Data.Objects.DataClasses;
 using System.Xml.Serialization;
 
 [assembly: EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: EdmRelationshipAttribute("NorthwindEFModel", "EmployeesTerritories", "Employees", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EDMPerf.Employee), "Territories", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EDMPerf.Territory))]
+[assembly: EdmRelationshipAttribute("NorthwindEFModel", "FK_Order_Details_Orders", "Orders", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(EDMPerf.Order), "Order_Details", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EDMPerf.Order_Detail))]
+[assembly: EdmRelationshipAttribute("NorthwindEFModel", "FK_Order_Details_Products", "Products", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(EDMPerf.Product), "Order_Details", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EDMPerf.Order_Detail))]
+[assembly: EdmRelationshipAttribute("NorthwindEFModel", "FK_Orders_Customers", "Customers", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(EDMPerf.Customer), "Orders", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EDMPerf.Order))]
+[assembly: EdmRelationshipAttribute("NorthwindEFModel", "FK_Orders_Employees", "Employees", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(EDMPerf.Employee), "Orders", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EDMPerf.Order))]
+[assembly: EdmRelationshipAttribute("NorthwindEFModel", "FK_Orders_Shippers", "Shippers", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(EDMPerf.Shipper), "Orders", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EDMPerf.Order))]
+[assembly: EdmRelationshipAttribute("NorthwindEFModel", "FK_Products_Categories", "Categories", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(EDMPerf.Category), "Products", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EDMPerf.Product))]
+[assembly: EdmRelationshipAttribute("NorthwindEFModel", "FK_Territories_Region", "Region", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(EDMPerf.Region), "Territories", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EDMPerf.Territory))]
+
+#endregion
+
 namespace EDMPerf
 {
     #region Contexts

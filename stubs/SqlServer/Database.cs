@@ -228,12 +228,22 @@ namespace SqlServerStandIn
                         {
                             Name = r.GetName(i),
                             Type = declared[i] != "" ? SqlType.Parse(declared[i])
-                                : SqlType.Of(result.Rows.Select(row => row[i]).FirstOrDefault(v => v != null))
+                                : Computed(sql, r.GetName(i), vars) ?? SqlType.Of(result.Rows.Select(row => row[i]).FirstOrDefault(v => v != null))
                         });
                     result.Affected = r.FieldCount == 0 ? r.RecordsAffected : result.Rows.Count;
                     return result;
                 }
             }
+        }
+
+        /// <summary>The type of a column computed as CAST(... AS type) or as a variable, found by its name.</summary>
+        static SqlType Computed(string sql, string column, Dictionary<string, Variable> vars)
+        {
+            string alias = @"\s+AS\s+\[?" + Regex.Escape(column) + @"\]?(?![\w\]])";
+            Match m = Regex.Match(sql, @"CAST\([^()]*\s+AS\s+(\w+(?:\(\s*\w+\s*(?:,\s*\d+\s*)?\))?)\s*\)" + alias, Options);
+            if (m.Success) return SqlType.Parse(m.Groups[1].Value);
+            m = Regex.Match(sql, @"(@\w+)" + alias, Options);
+            return m.Success && vars.TryGetValue(m.Groups[1].Value, out Variable v) ? v.Type : null;
         }
 
         static object Value(SqliteDataReader r, int i)
