@@ -29,6 +29,26 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void Pubs2TesterPrintsTheOutputParametersThatTheProceduresComputed()
+        {
+            var (output, requests) = StandIn.Run("006_Pubs2Tester", "21", "41");
+
+            Assert.Equal("outparam_test: p2 = 42\ninout_test: p = 42", output.Trim().Replace("\r", ""));
+            Assert.Equal(2, requests.Length);
+            Assert.Contains("procedure [dbo].[outparam_test]\n    @p1 int = 21\n    @p2 int = NULL OUTPUT\n    <- @p2 int = 42 OUTPUT", requests[0]);
+            Assert.Contains("procedure [dbo].[inout_test]\n    @p int = 41 OUTPUT\n    <- @p int = 42 OUTPUT", requests[1]);
+        }
+
+        [Fact]
+        public void Pubs2TesterPassesAMissingP1AsNull()
+        {
+            var (output, requests) = StandIn.Run("006_Pubs2Tester");
+
+            Assert.StartsWith("outparam_test: p2 = \n", output.Replace("\r", ""));
+            Assert.Contains("procedure [dbo].[outparam_test]\n    @p1 int = NULL\n    @p2 int = NULL OUTPUT\n    <- @p2 int = NULL OUTPUT", requests[0]);
+        }
+
+        [Fact]
         public void UnicodeParmsFindsTheCodeAsLiteralThenAsParameter()
         {
             var (_, requests) = StandIn.Run("010_UnicodeParms");

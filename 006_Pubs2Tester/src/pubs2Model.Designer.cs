@@ -6,6 +6,15 @@ using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 [assembly: EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: EdmRelationshipAttribute("pubs2Model", "FK__discounts__stor___15502E78", "stores", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Pubs2Tester.store), "discounts", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Pubs2Tester.discount))]
+[assembly: EdmRelationshipAttribute("pubs2Model", "FK__employee__job_id__21B6055D", "jobs", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(Pubs2Tester.job), "employee", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Pubs2Tester.employee))]
+[assembly: EdmRelationshipAttribute("pubs2Model", "FK__employee__pub_id__24927208", "publishers", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(Pubs2Tester.publisher), "employee", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Pubs2Tester.employee))]
+[assembly: EdmRelationshipAttribute("pubs2Model", "FK__pub_info__pub_id__1CF15040", "publishers", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(Pubs2Tester.publisher), "pub_info", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Pubs2Tester.pub_info))]
+[assembly: EdmRelationshipAttribute("pubs2Model", "titleauthor", "authors", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Pubs2Tester.author), "titles", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Pubs2Tester.title))]
+
+#endregion
 namespace Pubs2Tester
 {
     #region Contexts
