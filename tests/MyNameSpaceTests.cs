@@ -1,5 +1,3 @@
-using System;
-using System.IO;
 using Xunit;
 
 namespace Backend.Tests
@@ -9,20 +7,9 @@ namespace Backend.Tests
         [Fact]
         public void ExampleReturnsOneRowPerLogNameWithTheNameInResult()
         {
-            var output = new StringWriter();
-            TextWriter console = Console.Out;
-            Console.SetOut(output);
-            try
-            {
-                myNameSpace.Example.Program.Main(new[] { "applog", "weblog" });
-            }
-            finally
-            {
-                Console.SetOut(console);
-            }
+            string[] lines = ConsoleOutput.Of(myNameSpace.Example.Program.Main, "applog", "weblog");
 
-            Assert.Equal(new[] { "IMEA\tMSISDN\tMessageCode\tResult", "1\t2\t2\tapplog", "1\t2\t2\tweblog" },
-                output.ToString().TrimEnd().Split(new[] { Environment.NewLine }, StringSplitOptions.None));
+            Assert.Equal(new[] { "IMEA\tMSISDN\tMessageCode\tResult", "1\t2\t2\tapplog", "1\t2\t2\tweblog" }, lines);
         }
     }
 }
