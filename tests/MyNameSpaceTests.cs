@@ -1,3 +1,6 @@
+using System;
+using System.Data.SqlTypes;
+using System.Linq;
 using Xunit;
 
 namespace Backend.Tests
@@ -10,6 +13,18 @@ namespace Backend.Tests
             string[] lines = ConsoleOutput.Of(myNameSpace.Example.Program.Main, "applog", "weblog");
 
             Assert.Equal(new[] { "IMEA\tMSISDN\tMessageCode\tResult", "1\t2\t2\tapplog", "1\t2\t2\tweblog" }, lines);
+        }
+
+        [Fact]
+        public void FunctionYieldsItsRowOnceAndRefusesANullLogName()
+        {
+            var response = (System.Collections.IEnumerator)UserDefinedFunctions.GetResponsesForAPI("applog").GetEnumerator();
+            Assert.True(response.MoveNext());
+            response.Reset();
+            Assert.False(response.MoveNext());
+
+            object row = UserDefinedFunctions.GetResponsesForAPI(null).Cast<object>().Single();
+            Assert.Throws<NullReferenceException>(() => UserDefinedFunctions.getResponseType_Fill(row, out SqlString imea, out SqlString msisdn, out SqlString code, out SqlString result));
         }
     }
 }

@@ -44,7 +44,7 @@ namespace SqlServerStandIn
         }
 
         /// <summary>A parameter or variable as the log shows it: name, type and value.</summary>
-        public static string Describe(Variable v)
+        static string Describe(Variable v)
         {
             return "    " + (v.Name == "" ? "" : v.Name + " ") + (v.Type == null ? "" : v.Type + " ") + "= " + Format(v.Value) + (v.Output ? " OUTPUT" : "");
         }

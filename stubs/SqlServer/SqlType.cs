@@ -24,6 +24,7 @@ namespace SqlServerStandIn
         public int Size;        // bytes for fixed-width types; maximum bytes for character and binary types
         public byte Precision, Scale;
         public bool Plp;        // (max) types, sent in partially length-prefixed chunks
+        bool fixedLength;       // types whose values carry no length of their own
 
         SqlType(string name, byte tds, int size, byte precision = 0, byte scale = 0)
         {
@@ -172,7 +173,6 @@ namespace SqlServerStandIn
         {
             return new SqlType(name, tds, size) { fixedLength = true };
         }
-        bool fixedLength;
 
         public object ReadValue(TdsReader r)
         {
