@@ -105,23 +105,15 @@ namespace SqlServerStandIn
                 string statement = Sql.WithoutLeadingComments(piece).Trim();
                 Match m;
                 if (statement == "") continue;
-                if ((m = Regex.Match(statement, @"^EXEC(?:UTE)?\s+(?:(@\w+)\s*=\s*)?([\w.\[\]]+)\s*(.*)$", Options)).Success)
+                if ((m = Regex.Match(statement, @"^EXEC(?:UTE)?\s+([\w.\[\]]+)\s*(.*)$", Options)).Success)
                 {
-                    List<Variable> args = Arguments(m.Groups[3].Value, vars);
-                    int status = Call(m.Groups[2].Value, args, results);
+                    List<Variable> args = Arguments(m.Groups[2].Value, vars);
+                    Call(m.Groups[1].Value, args, results);
                     foreach (Variable a in args.Where(a => a.Output && vars.ContainsKey(a.Default)))
                         vars[a.Default].Value = a.Value;
-                    if (m.Groups[1].Success) Assign(vars, m.Groups[1].Value, status);
                 }
                 else if ((m = Regex.Match(statement, @"^(?:SET|SELECT)\s+(@\w+)\s*=\s*(.*)$", Options)).Success)
                     Assign(vars, m.Groups[1].Value, Scalar("SELECT " + m.Groups[2].Value, vars));
-                else if ((m = Regex.Match(statement, @"^DECLARE\s+(@\w+)\s+(?:AS\s+)?([\w\[\]]+(?:\s*\([^)]*\))?)\s*(?:=\s*(.*))?$", Options)).Success)
-                    vars[m.Groups[1].Value] = new Variable
-                    {
-                        Name = m.Groups[1].Value,
-                        Type = SqlType.Parse(m.Groups[2].Value),
-                        Value = m.Groups[3].Success ? Scalar("SELECT " + m.Groups[3].Value, vars) : null
-                    };
                 else if ((m = Regex.Match(statement, @"^RETURN\b\s*(.*)$", Options)).Success)
                     return m.Groups[1].Value == "" ? 0 : Convert.ToInt32(Scalar("SELECT " + m.Groups[1].Value, vars));
                 else if ((m = Regex.Match(statement, @"^CREATE\s+SCHEMA\s+\[?(\w+)\]?$", Options)).Success)
