@@ -16,7 +16,7 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void FunctionYieldsItsRowOnceAndRefusesANullLogName()
+        public void FunctionYieldsItsRowOnceAndANullResultForANullLogName()
         {
             var response = (System.Collections.IEnumerator)UserDefinedFunctions.GetResponsesForAPI("applog").GetEnumerator();
             Assert.True(response.MoveNext());
@@ -24,7 +24,8 @@ namespace Backend.Tests
             Assert.False(response.MoveNext());
 
             object row = UserDefinedFunctions.GetResponsesForAPI(null).Cast<object>().Single();
-            Assert.Throws<NullReferenceException>(() => UserDefinedFunctions.getResponseType_Fill(row, out SqlString imea, out SqlString msisdn, out SqlString code, out SqlString result));
+            UserDefinedFunctions.getResponseType_Fill(row, out SqlString imea, out SqlString msisdn, out SqlString code, out SqlString result);
+            Assert.True(result.IsNull);
         }
     }
 }

@@ -86,7 +86,7 @@ namespace IxvoRix {
             }
             set {
                 ReportPropertyChanging("AccountNumber");
-                _AccountNumber = StructuralObject.SetValidValue(value, true);
+                _AccountNumber = StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("AccountNumber");
             }
         }

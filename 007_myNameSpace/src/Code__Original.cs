@@ -87,8 +87,8 @@ public static void getResponseType_Fill(Object xmlPacket, out SqlString IMEA, ou
         IMEA = (SqlString)"1";
         MSISDN = (SqlString)"2";
         MessageCode = (SqlString)"2";
-        // The incoming object is the log name from Current; a null log name makes ToString throw.
-        Result = (SqlString)((xmlPacket).ToString()); 
+        // The incoming object is the log name from Current; a null log name gives a NULL Result.
+        Result = (SqlString)((xmlPacket)?.ToString()); 
 
 
     }
