@@ -1,4 +1,3 @@
-using System;
 using System.Data.SqlTypes;
 using System.Linq;
 using Xunit;
