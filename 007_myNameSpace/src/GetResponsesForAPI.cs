@@ -41,7 +41,7 @@ namespace myNameSpace
 
         public object Current
         {
-            get { return (object)_logname; }
+            get { return _logname; }
         }
 
         /// <summary>
@@ -82,13 +82,13 @@ public static System.Collections.IEnumerable GetResponsesForAPI(string logname)
 return new myNameSpace.InternalResponse(logname); 
 }
 
-public static void getResponseType_Fill(Object xmlPacket, out SqlString IMEA, out SqlString MSISDN, out SqlString MessageCode, out SqlString Result)
+public static void getResponseType_Fill(Object logname, out SqlString IMEA, out SqlString MSISDN, out SqlString MessageCode, out SqlString Result)
     {
-        IMEA = (SqlString)"1";
-        MSISDN = (SqlString)"2";
-        MessageCode = (SqlString)"2";
+        IMEA = "1";
+        MSISDN = "2";
+        MessageCode = "2";
         // The incoming object is the log name from Current; a null log name gives a NULL Result.
-        Result = (SqlString)((xmlPacket)?.ToString()); 
+        Result = logname?.ToString();
 
 
     }
