@@ -32,20 +32,20 @@ namespace Unicode_Probs
             List<string> aID = context.authors.Where(p => nameList.Contains(p.au_lname)).Select(p => p.au_id).ToList();
 
             // Called inside the lambda, AsNonUnicode marks "Ann" as a non-Unicode constant, so
-            // this inequality is translated differently from line 23's, which compares against a
+            // this inequality is translated differently from a2's, which compares against a
             // Unicode literal.
             List<author> a5 = context.authors.Where(a => a.au_fname != EntityFunctions.AsNonUnicode("Ann")).ToList();
 
             // AsNonUnicode runs here in plain C#, outside any query expression, so it only returns
             // its argument and these list entries carry no non-Unicode marking; the Contains below
-            // is translated like the one on line 28.
+            // is translated like aID's.
             List<string> nameList7 = new List<string>
             {
                 EntityFunctions.AsNonUnicode("Smith"),
                 EntityFunctions.AsNonUnicode("Johnson")
             };
 
-            // This gives the same rows as line 28; only the generated query text would show any
+            // This gives the same rows as aID; only the generated query text would show any
             // difference in how the values are typed.
             List<string> aID7 = context.authors.Where(p => nameList7.Contains(p.au_lname)).Select(p => p.au_id).ToList();
         }
